@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class onDestroyZombie : MonoBehaviour {
+
+	void OnDestroy()
+	{
+		
+	}
+	
+
+}
