@@ -12,7 +12,7 @@ public class onDestroybottleDrone : MonoBehaviour {
 			try {
 				// The drone must sit three parents up; otherwise the exception is swallowed and
 				// nothing happens.
-				gameObject.transform.parent.parent.parent.GetComponent<DroneFunctionality> ().On_Hit_Bottle ();
+				gameObject.transform.parent.parent.parent.GetComponent<testdrone> ().On_Hit_Bullet ();
 			} catch (System.NullReferenceException) {
 			}
 		}
